@@ -229,6 +229,11 @@ namespace PocketHome2
 
         
         //--- Cteni serioveho cisla disku pevneho disku ---
+        [System.Runtime.InteropServices.DllImport("kernel32.dll")]
+        static extern bool GetVolumeInformation(string rootPathName, StringBuilder volumeNameBuffer, int volumeNameSize,
+            out uint volumeSerialNumber, out uint maximumComponentLength, out uint fileSystemFlags,
+            StringBuilder fileSystemNameBuffer, int nFileSystemNameSize);
+
         static uint GetVolumeSerialNumber(string volume)
             {
             uint serialNumber = 0;

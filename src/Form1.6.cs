@@ -9,9 +9,6 @@ using System.Text;
 using Microsoft.Win32;
 
 using phport;
-using com.ftdichip.ports;
-using PocketHome2.Prvky;
-using PocketHome2.Ostatni;
 
 namespace PocketHome2
 {
@@ -23,7 +20,7 @@ namespace PocketHome2
         /// refreshed. prekreslitProgram also rebuilds the drawn schedule. Nothing happens when the
         /// slot is null.
         /// </summary>
-        private void ZobrazDetailPrvku(bool pouzeTlacitka, bool prekreslitProgram)
+        private void ZobrazDetailPrvku(bool pouzeTlacitka, bool prekreslitProgram = false)
         {
             Cidlo cidlo;
 

@@ -24,12 +24,6 @@ namespace PocketHome2
         public bool StejnaTeplotaSB;
         public float StejnaTeplota;
         public bool StejnaTeplotaPouzeTepl;
-        public Cidlo[] cidla;
-        public string[] stavy;
-        public List<char> seznam_pozadavku_na_smazani;
-        public int SpinanaSkupinaSB;
-        public PictureBox[] obrazCidla;
-        NumberFormatInfo format;
 
         #region "aktualizace stavu cidel"
 
