@@ -277,7 +277,7 @@ namespace PocketHome2
                 cidla[cislo_cidla].Nastaveno_zapnuto = zapnuto;
 
                 if (cidla[cislo_cidla].Stav == 0 ||
-                    (cidla[cislo_cidla].Stav == 1 && cidla[cislo_cidla].Nastaveno_zapnuto == cidla[cislo_cidla].Zmena))
+                    (cidla[cislo_cidla].Stav == 1 && cidla[cislo_cidla].Nastaveno_zapnuto == cidla[cislo_cidla].Zapnuto))
                 {
                     cidla[cislo_cidla].Zapnuto = zapnuto;
                     cidla[cislo_cidla].Stav = 0;
