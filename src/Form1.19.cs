@@ -373,6 +373,8 @@ namespace PocketHome2
                     tabControl1.Visible = false;
                     pDetail.Visible = false;
                     stromProgramy.Focus();
+                    // Mono's TreeView does not select the first node on focus, as Windows does.
+                    if (stromProgramy.SelectedNode == null) stromProgramy.SelectedNode = stromProgramy.Nodes[0];
                     break;
                 //---
                 case 4:
@@ -390,6 +392,7 @@ namespace PocketHome2
                     tabControl1.Visible = false;
                     pDetail.Visible = false;
                     stromNastaveni.Focus();
+                    if (stromNastaveni.SelectedNode == null) stromNastaveni.SelectedNode = stromNastaveni.Nodes[0];
                     // This requires a selected node in stromNastaveni whose Name equals the name
                     // of a tab page in tcNastaveni.
                     tcNastaveni.SelectTab(stromNastaveni.SelectedNode.Name);

@@ -171,6 +171,13 @@ namespace PocketHome2
             ZmenaJazyka();
 
             InitializeComponent();
+            // Mono does not read a TreeNode's Name from the resources; the page name is also its Tag.
+            foreach (TreeNode uzel in stromNastaveni.Nodes)
+            {
+                uzel.Name = (string)uzel.Tag;
+                foreach (TreeNode podUzel in uzel.Nodes)
+                    podUzel.Name = (string)podUzel.Tag;
+            }
 
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             this.BackColor = Color.Transparent;
