@@ -28,6 +28,8 @@ namespace PocketHome2.Tests
             GlobNast.Jazyk = "cs";
             GlobNast.Startuji = true;
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("cs");
+            // the regional format of the Czech Windows the program was made for
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
             Environment.CurrentDirectory = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
             Form1 f = new Form1();
             f.Show();
