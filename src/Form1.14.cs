@@ -386,7 +386,8 @@ namespace PocketHome2
 
             if (GlobNast.KomunikujePresWifi)
             {
-                if (client_sock.Connected)
+                // no socket yet when WiFi is chosen but nothing connected (ZPK 2, or ZPK 1 without password)
+                if ((client_sock != null) && (client_sock.Connected))
 
                     poslatPrikaz = true;
 

@@ -126,7 +126,8 @@ namespace PocketHome2
 
             for (int i = 0; i <= 14; i++)
             {
-                string cislo = konstTelefonniCislo.Text.PadRight(15, ' ').Substring(i, 1);
+                // Mono's MaskedTextBox gives Text with its prompt chars while the text changes.
+                string cislo = konstTelefonniCislo.Text.Replace(konstTelefonniCislo.PromptChar, ' ').PadRight(15, ' ').Substring(i, 1);
                 if (cislo == " ")
                 {
 
@@ -151,10 +152,12 @@ namespace PocketHome2
         /// </summary>
         private void zmenaPIN()
         {
-           this.NastavKonstantu("P0", Convert.ToByte(konstPINkod.Text.PadRight(4, '0').Substring(0, 1)));
-            this.NastavKonstantu("P1", Convert.ToByte(konstPINkod.Text.PadRight(4, '0').Substring(1, 1)));
-            this.NastavKonstantu("P2", Convert.ToByte(konstPINkod.Text.PadRight(4, '0').Substring(2, 1)));
-            this.NastavKonstantu("P3", Convert.ToByte(konstPINkod.Text.PadRight(4, '0').Substring(3, 1)));
+            // Mono's MaskedTextBox gives Text with its prompt chars while the text changes.
+            string pin = konstPINkod.Text.Replace(konstPINkod.PromptChar, '0');
+           this.NastavKonstantu("P0", Convert.ToByte(pin.PadRight(4, '0').Substring(0, 1)));
+            this.NastavKonstantu("P1", Convert.ToByte(pin.PadRight(4, '0').Substring(1, 1)));
+            this.NastavKonstantu("P2", Convert.ToByte(pin.PadRight(4, '0').Substring(2, 1)));
+            this.NastavKonstantu("P3", Convert.ToByte(pin.PadRight(4, '0').Substring(3, 1)));
 
 
 
