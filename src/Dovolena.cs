@@ -57,7 +57,7 @@ namespace PocketHome2
       this.lDo.Location = new System.Drawing.Point(12, 18);
       this.lDo.Name = "lDo";
       this.lDo.Size = new System.Drawing.Size(110, 20);
-      this.lDo.Text = "Dovolená do:";
+      this.lDo.Text = GlobNast.LocRM.GetString("msg74") + ":";
       // 
       // dtDo
       // 
@@ -75,7 +75,7 @@ namespace PocketHome2
       this.lTeplota.Location = new System.Drawing.Point(12, 50);
       this.lTeplota.Name = "lTeplota";
       this.lTeplota.Size = new System.Drawing.Size(110, 20);
-      this.lTeplota.Text = "Teplota [°C]:";
+      this.lTeplota.Text = GlobNast.LocRM.GetString("msg129");
       // 
       // nudTeplota
       // 
@@ -104,7 +104,7 @@ namespace PocketHome2
       this.btBez.Name = "btBez";
       this.btBez.Size = new System.Drawing.Size(84, 25);
       this.btBez.TabIndex = 3;
-      this.btBez.Text = "Bez dovolené";
+      this.btBez.Text = GlobNast.LocRM.GetString("msg130");
       this.btBez.Click += new EventHandler(this.btBez_Click);
       // 
       // btStorno
@@ -114,7 +114,7 @@ namespace PocketHome2
       this.btStorno.Name = "btStorno";
       this.btStorno.Size = new System.Drawing.Size(84, 25);
       this.btStorno.TabIndex = 4;
-      this.btStorno.Text = "Storno";
+      this.btStorno.Text = GlobNast.LocRM.GetString("msg131");
       // 
       // Dovolena
       // 
@@ -134,7 +134,7 @@ namespace PocketHome2
       this.Name = "Dovolena";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-      this.Text = "Dovolená";
+      this.Text = GlobNast.LocRM.GetString("msg33");
       ((System.ComponentModel.ISupportInitialize)(this.nudTeplota)).EndInit();
       this.ResumeLayout(false);
     }

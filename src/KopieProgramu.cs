@@ -52,7 +52,7 @@ namespace PocketHome2
       this.lText.Location = new System.Drawing.Point(12, 9);
       this.lText.Name = "lText";
       this.lText.Size = new System.Drawing.Size(236, 20);
-      this.lText.Text = "Kopírovat program do:";
+      this.lText.Text = GlobNast.LocRM.GetString("msg136");
       // 
       // lbProgramy
       // 
@@ -78,7 +78,7 @@ namespace PocketHome2
       this.btStorno.Name = "btStorno";
       this.btStorno.Size = new System.Drawing.Size(110, 25);
       this.btStorno.TabIndex = 2;
-      this.btStorno.Text = "Storno";
+      this.btStorno.Text = GlobNast.LocRM.GetString("msg131");
       // 
       // KopieProgramu
       // 
@@ -95,7 +95,7 @@ namespace PocketHome2
       this.Name = "KopieProgramu";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-      this.Text = "Kopie programu";
+      this.Text = GlobNast.LocRM.GetString("msg137");
       this.Load += new EventHandler(this.KopieProgramu_Load);
       this.ResumeLayout(false);
     }

@@ -47,7 +47,7 @@ namespace PocketHome2
       this.lIP.Location = new System.Drawing.Point(12, 18);
       this.lIP.Name = "lIP";
       this.lIP.Size = new System.Drawing.Size(90, 20);
-      this.lIP.Text = "IP adresa:";
+      this.lIP.Text = GlobNast.LocRM.GetString("msg140");
       // 
       // tbIP
       // 
@@ -87,7 +87,7 @@ namespace PocketHome2
       this.btStorno.Name = "btStorno";
       this.btStorno.Size = new System.Drawing.Size(110, 25);
       this.btStorno.TabIndex = 3;
-      this.btStorno.Text = "Storno";
+      this.btStorno.Text = GlobNast.LocRM.GetString("msg131");
       // 
       // NastaveniWifi
       // 
@@ -106,7 +106,7 @@ namespace PocketHome2
       this.Name = "NastaveniWifi";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-      this.Text = "Nastavení WiFi / Ethernet";
+      this.Text = GlobNast.LocRM.GetString("msg141");
       this.ResumeLayout(false);
       this.PerformLayout();
     }

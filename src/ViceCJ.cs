@@ -106,7 +106,7 @@ namespace PocketHome2
       this.btPridat.Name = "btPridat";
       this.btPridat.Size = new System.Drawing.Size(90, 24);
       this.btPridat.TabIndex = 2;
-      this.btPridat.Text = "Přidat";
+      this.btPridat.Text = GlobNast.LocRM.GetString("msg138");
       this.btPridat.Click += new EventHandler(this.btPridat_Click);
       // 
       // btOK
@@ -126,7 +126,7 @@ namespace PocketHome2
       this.btStorno.Name = "btStorno";
       this.btStorno.Size = new System.Drawing.Size(125, 25);
       this.btStorno.TabIndex = 4;
-      this.btStorno.Text = "Storno";
+      this.btStorno.Text = GlobNast.LocRM.GetString("msg131");
       // 
       // ViceCJ
       // 
@@ -144,7 +144,7 @@ namespace PocketHome2
       this.Name = "ViceCJ";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-      this.Text = "Centrální jednotka";
+      this.Text = GlobNast.LocRM.GetString("msg139");
       this.Load += new EventHandler(this.ViceCJ_Load);
       this.ResumeLayout(false);
       this.PerformLayout();

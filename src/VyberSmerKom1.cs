@@ -43,7 +43,7 @@ namespace PocketHome2
       this.lText.Location = new System.Drawing.Point(12, 12);
       this.lText.Name = "lText";
       this.lText.Size = new System.Drawing.Size(336, 36);
-      this.lText.Text = "Odkud se mají vzít data zařízení a programů?";
+      this.lText.Text = GlobNast.LocRM.GetString("msg132");
       // 
       // btCJ
       // 
@@ -52,7 +52,7 @@ namespace PocketHome2
       this.btCJ.Name = "btCJ";
       this.btCJ.Size = new System.Drawing.Size(336, 28);
       this.btCJ.TabIndex = 0;
-      this.btCJ.Text = "Načíst vše z centrální jednotky";
+      this.btCJ.Text = GlobNast.LocRM.GetString("msg133");
       this.btCJ.Click += new EventHandler(this.btCJ_Click);
       // 
       // btPC
@@ -62,7 +62,7 @@ namespace PocketHome2
       this.btPC.Name = "btPC";
       this.btPC.Size = new System.Drawing.Size(336, 28);
       this.btPC.TabIndex = 1;
-      this.btPC.Text = "Použít data z PC a zapsat je do centrální jednotky";
+      this.btPC.Text = GlobNast.LocRM.GetString("msg134");
       this.btPC.Click += new EventHandler(this.btPC_Click);
       // 
       // VyberSmerKom1
@@ -78,7 +78,7 @@ namespace PocketHome2
       this.Name = "VyberSmerKom1";
       this.ShowInTaskbar = false;
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-      this.Text = "Směr komunikace";
+      this.Text = GlobNast.LocRM.GetString("msg135");
       this.ResumeLayout(false);
     }
     #endregion
