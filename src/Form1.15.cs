@@ -213,6 +213,14 @@ namespace PocketHome2
                     NastavCheckBox(btTeplotaVsech, GlobNast.TeplotaVsech);
                     NastavCheckBox(btOFFVsech, GlobNast.OFFVsech);
                     break;
+                case "NodeK7": // záznam hodnot prvků
+                    // One row per device: its index into cidla, name, type, address and record
+                    // interval, which dgvPrvky_CellEndEdit reads back. Rebuilt on every visit.
+                    dgvPrvky.Rows.Clear();
+                    for (int i = 0; i <= GlobNast.Max_pocet_cidel; i++)
+                        if (cidla[i] != null)
+                            dgvPrvky.Rows.Add(i, cidla[i].Nazev.Trim(), GlobNast.DejNazevZarizeni(cidla[i].Typ), cidla[i].Adresa, cidla[i].Interval_zaznamu);
+                    break;
                 case "NodeK8": // skupiny prvků
                     // The group table is filled only once. Later visits keep the rows, and edits
                     // reach skupiny through dgvSkupiny_CellEndEdit.
@@ -325,8 +333,6 @@ namespace PocketHome2
             {
                 dgvPrvky.Rows[e.RowIndex].Cells[4].Value = 0;
             }
-            // This line is outside the try, so a bad index in column 0 throws here.
-            cidla[(int)Convert.ToInt16(dgvPrvky.Rows[e.RowIndex].Cells[0].Value)].Nezavisle = Convert.ToBoolean(dgvPrvky.Rows[e.RowIndex].Cells[5].Value);
         }
 
 

@@ -457,6 +457,9 @@ namespace PocketHome2
             // dialog without a change keeps the current session.
             if (GlobNast.VybranaCJzmena != GlobNast.VybranaCJ)
                 {
+                // ExitThread closes the window without FormClosing, so the current unit is saved
+                // (and copied to its folder) here, as Konec does.
+                UlozDoSouboru();
                 Application.ExitThread();
                 Application.Restart();
                 }          

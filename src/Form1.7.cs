@@ -482,6 +482,7 @@ namespace PocketHome2
 				this.Cursor = System.Windows.Forms.Cursors.Default;
 
 				PictureBox item = sender as PictureBox;
+				e = new MouseEventArgs(e.Button, e.Clicks, item.PointToClient(MousePosition).X, item.PointToClient(MousePosition).Y, e.Delta); // Mono gives a control hidden on MouseDown its MouseUp point in other coordinates
 				// Mouse coordinates are relative to the control, so the drop point is centred
 				// under the cursor.
 				item.Left = item.Left + e.X - Convert.ToInt16(item.Width / 2);
@@ -562,6 +563,7 @@ namespace PocketHome2
 				this.Cursor = System.Windows.Forms.Cursors.Default;
 
 				Label item = sender as Label;
+				e = new MouseEventArgs(e.Button, e.Clicks, item.PointToClient(MousePosition).X, item.PointToClient(MousePosition).Y, e.Delta); // Mono gives a control hidden on MouseDown its MouseUp point in other coordinates
 				item.Left = item.Left + e.X - Convert.ToInt16(item.Width / 2);
 				item.Top = item.Top + e.Y - Convert.ToInt16(item.Height / 2);
 				item.Visible = true;

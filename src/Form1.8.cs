@@ -49,6 +49,7 @@ namespace PocketHome2
             napisMistnosti[cisloMistnosti].BackColor = System.Drawing.Color.Red;
             napisMistnosti[cisloMistnosti].AutoSize = true;
             napisMistnosti[cisloMistnosti].BorderStyle = BorderStyle.Fixed3D;
+            napisMistnosti[cisloMistnosti].UseCompatibleTextRendering = true; // Mono draws no text in a Fixed3D label through TextRenderer
             napisMistnosti[cisloMistnosti].Left = x;
             napisMistnosti[cisloMistnosti].Top = y;
             napisMistnosti[cisloMistnosti].MouseDown += new MouseEventHandler(napisMistnosti_mouseDown);

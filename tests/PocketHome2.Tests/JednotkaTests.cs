@@ -910,7 +910,6 @@ namespace PocketHome2.Tests
             radky.AddRange(nastaveni);
             File.WriteAllLines(phset, radky);
 
-            Spojeni.VychoziStav();
             s.odpovidac.Tick += s.Odpovez;
             s.odpovidac.Start();
             try
@@ -923,36 +922,6 @@ namespace PocketHome2.Tests
                 throw;
             }
             return s;
-        }
-
-        /// <summary>The static settings a window leaves behind (GlobNast keeps them for the next one).</summary>
-        static void VychoziStav()
-        {
-            GlobNast.DovolenaDo = Convert.ToDateTime("1.1.2001", new CultureInfo("cs-CZ"));
-            GlobNast.DovolenaTeplota = 15;
-            GlobNast.DovolenaZmena = true;
-            GlobNast.TeplotaVsech = false;
-            GlobNast.OFFVsech = false;
-            GlobNast.UmiNazvy = false;
-            GlobNast.TypCJ = 0;
-            GlobNast.StaraCJ = false;
-            GlobNast.FunkcnostNastavena = false;
-            GlobNast.PocketHomePlus = false;
-            GlobNast.OpenTherm = false;
-            GlobNast.CitacZmen = -1;
-            GlobNast.HesloWifi = "";
-            GlobNast.OtocenaKomunikace = false;
-            GlobNast.KolikatyPokusOdeslat = 0;
-            GlobNast.ProbihaKomunikace = false;
-            GlobNast.VerzeFirmware = "";
-            GlobNast.Pocet_minut_topeni = 0;
-            GlobNast.TUVMinutProvozu = 0;
-            GlobNast.stavTUV = 0;
-            GlobNast.ZvolilVycitaniCJ = false;
-            GlobNast.WifiKomunikace = false;
-            GlobNast.KomunikujePresWifi = false;
-            GlobNast.IPadresaWifi = "";
-            GlobNast.PortWifi = "";
         }
 
         void Odpovez(object sender, EventArgs e)
@@ -1041,7 +1010,6 @@ namespace PocketHome2.Tests
                 Okno.Zavri(F);
             odpovidac.Stop();
             odpovidac.Dispose();
-            VychoziStav();   // the other tests open the window without a unit
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,6 +22,7 @@ namespace PocketHome2.Tests
         /// <summary>PH.set lines; ZPK2 keeps the start from connecting and from asking for the direction.</summary>
         public static Form1 Otevri(string slozka = null, params string[] nastaveni)
         {
+            VychoziStav();
             GlobNast.CestaNastaveni = slozka ?? NovaSlozka();
             if (nastaveni.Length == 0)
                 nastaveni = new[] { "ZPK2" };
@@ -67,6 +70,131 @@ namespace PocketHome2.Tests
         public static object Volej(object o, string nazev, params object[] argumenty)
         {
             return o.GetType().GetMethod(nazev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, argumenty);
+        }
+
+        // ---- for the job tests (PraceTests): defaults, modal windows, mouse, threads ----
+
+        /// <summary>GlobNast's static settings as a new process has them (a window leaves its own behind).</summary>
+        public static void VychoziStav()
+        {
+            typeof(GlobNast).TypeInitializer.Invoke(null, null);
+        }
+
+        /// <summary>Texts of the message boxes (Dialog) answered by OdpovidejZpravam, and the answer given ('A' yes/OK, 'N' no).</summary>
+        public static List<string> Zpravy = new List<string>();
+        public static char Odpoved = 'A';
+        [ThreadStatic] static System.Windows.Forms.Timer odpovidac;
+
+        /// <summary>From now on, until PrestanOdpovidat, answers every message box the program shows on this thread.</summary>
+        public static void OdpovidejZpravam()
+        {
+            Zpravy.Clear();
+            Odpoved = 'A';
+            if (odpovidac != null)
+                return;
+            odpovidac = new System.Windows.Forms.Timer { Interval = 20 };
+            odpovidac.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is Dialog d && d.Visible)
+                    {
+                        Zpravy.Add(d.zobrazText);
+                        d.vysledek = Odpoved;
+                        d.Close();
+                        return;
+                    }
+            };
+            odpovidac.Start();
+        }
+
+        public static void PrestanOdpovidat()
+        {
+            odpovidac?.Dispose();
+            odpovidac = null;
+        }
+
+        /// <summary>Before a click that opens a modal window T: once it shows (and is pripraven), akce fills it in and closes it.</summary>
+        public static void Odpovez<T>(Action<T> akce, Func<T, bool> pripraven = null) where T : Form
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 20 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T x && x.Visible && !(f is Form1) && !(f is Dialog && typeof(T) != typeof(Dialog)) && (pripraven == null || pripraven(x)))
+                    {
+                        t.Stop();
+                        t.Dispose();
+                        akce(x);
+                        return;
+                    }
+            };
+            t.Start();
+        }
+
+        /// <summary>Raises a mouse event (Down, Move, Up, Click, DoubleClick) on a control as the mouse would.</summary>
+        public static void Mys(Control c, string udalost, int x, int y, MouseButtons tlacitko = MouseButtons.Left)
+        {
+            Volej(c, "OnMouse" + udalost, new MouseEventArgs(tlacitko, 1, x, y, 0));
+        }
+
+        public static void Klikni(Control c)
+        {
+            Volej(c, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Types a label into the tree's open label editor (Mono keeps it among the tree's controls) and ends the edit.</summary>
+        public static void Popis(TreeView strom, string text)
+        {
+            strom.Controls.OfType<TextBox>().First().Text = text;
+            strom.SelectedNode.EndEdit(false);
+            Application.DoEvents();
+        }
+
+        /// <summary>Types into a grid cell and ends the edit, as Enter does.</summary>
+        public static void Zapis(DataGridView tabulka, int radek, int sloupec, string text)
+        {
+            tabulka.CurrentCell = tabulka.Rows[radek].Cells[sloupec];
+            tabulka.BeginEdit(false);
+            tabulka.EditingControl.Text = text;
+            tabulka.EndEdit();
+        }
+
+        /// <summary>Runs akce on a thread of its own, so that Application.Exit/ExitThread end only that thread's messages.</summary>
+        public static void VeVlastnimVlakne(Action akce)
+        {
+            Exception chyba = null;
+            Thread t = new Thread(() => { try { akce(); } catch (Exception e) { chyba = e; } finally { PrestanOdpovidat(); } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (chyba != null)
+                throw new Exception(chyba.Message, chyba);
+        }
+
+        /// <summary>
+        /// Clicks something that ends in Application.Restart, which here would start a second test host.
+        /// With the working folder gone, Restart throws while it reads that folder, before it closes or
+        /// starts anything. Returns whether the restart was asked for.
+        /// </summary>
+        public static bool BezRestartu(Action klik)
+        {
+            string puvodni = Environment.CurrentDirectory;
+            string prazdna = NovaSlozka();
+            Environment.CurrentDirectory = prazdna;
+            Directory.Delete(prazdna);
+            try
+            {
+                klik();
+                return false;
+            }
+            catch (Exception e) when (e.StackTrace.Contains("Application.Restart"))
+            {
+                return true;
+            }
+            finally
+            {
+                Environment.CurrentDirectory = puvodni;
+            }
         }
 
         public static void Zavri(Form1 f)
