@@ -37,6 +37,7 @@ namespace PocketHome2.Tests
             Form1 f = new Form1();
             f.Show();
             Cekej(() => !f.cekamNaVyberSmeru);
+            ZrusCekajici();
             return f;
         }
 
@@ -113,10 +114,23 @@ namespace PocketHome2.Tests
             odpovidac = null;
         }
 
+        [ThreadStatic] static List<System.Windows.Forms.Timer> cekajici;
+
+        /// <summary>An answer whose window never showed must not answer a later test's window.</summary>
+        static void ZrusCekajici()
+        {
+            if (cekajici == null)
+                return;
+            foreach (var t in cekajici)
+                t.Dispose();
+            cekajici.Clear();
+        }
+
         /// <summary>Before a click that opens a modal window T: once it shows (and is pripraven), akce fills it in and closes it.</summary>
         public static void Odpovez<T>(Action<T> akce, Func<T, bool> pripraven = null) where T : Form
         {
             var t = new System.Windows.Forms.Timer { Interval = 20 };
+            (cekajici ?? (cekajici = new List<System.Windows.Forms.Timer>())).Add(t);
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
@@ -199,6 +213,7 @@ namespace PocketHome2.Tests
 
         public static void Zavri(Form1 f)
         {
+            ZrusCekajici();
             f.Close();
             f.Dispose();
         }
