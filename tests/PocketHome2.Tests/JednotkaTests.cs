@@ -421,9 +421,7 @@ namespace PocketHome2.Tests
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
                 Action<string> stranka = nazev =>
                 {
-                    TreeView strom = Okno.Pole<TreeView>(f, "stromNastaveni");
-                    strom.SelectedNode = strom.Nodes.Find(nazev, true)[0];
-                    Application.DoEvents();
+                    Okno.Strana(f, nazev);
                     Assert.Equal(nazev, Okno.Pole<TabControl>(f, "tcNastaveni").SelectedTab.Name);
                 };
                 stranka("NodeK1");
@@ -513,9 +511,7 @@ namespace PocketHome2.Tests
                 s.Cekej(() => GlobNast.TUVMinutProvozu == 125, "the heating-water operation time");
 
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                TreeView strom = Okno.Pole<TreeView>(f, "stromNastaveni");
-                strom.SelectedNode = strom.Nodes.Find("NodeK4", true)[0];
-                Application.DoEvents();
+                Okno.Strana(f, "NodeK4");
                 Assert.Equal("5:30", Okno.Pole<Label>(f, "dobaProvozuKotle").Text);
                 Assert.Equal("2:05", Okno.Pole<Label>(f, "dobaProvozuUT").Text);
                 Okno.Volej(Okno.Pole<Button>(f, "bt_vynulovatKotel"), "OnClick", EventArgs.Empty);
@@ -559,9 +555,7 @@ namespace PocketHome2.Tests
             {
                 Form1 f = s.F;
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                TreeView strom = Okno.Pole<TreeView>(f, "stromNastaveni");
-                strom.SelectedNode = strom.Nodes.Find("NodeK42", true)[0];
-                Application.DoEvents();
+                Okno.Strana(f, "NodeK42");
                 Button otk = Okno.Pole<Button>(f, "btOTK");
                 Assert.True(otk.Visible);
                 Okno.Volej(otk, "OnClick", EventArgs.Empty);
@@ -579,9 +573,7 @@ namespace PocketHome2.Tests
             {
                 Form1 f = s.F;
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                TreeView strom = Okno.Pole<TreeView>(f, "stromNastaveni");
-                strom.SelectedNode = strom.Nodes.Find("NodeK6", true)[0];
-                Application.DoEvents();
+                Okno.Strana(f, "NodeK6");
                 Okno.Volej(Okno.Pole<Button>(f, "btTeplotaVsech"), "OnClick", EventArgs.Empty);
                 Assert.True(GlobNast.TeplotaVsech);
                 s.CekejNa(st => st.TeplotaVsech == 1, "the same temperature for all");
@@ -608,9 +600,7 @@ namespace PocketHome2.Tests
                 Form1 f = s.F;
                 // the connect button sits on the basic settings page
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                TreeView strom = Okno.Pole<TreeView>(f, "stromNastaveni");
-                strom.SelectedNode = strom.Nodes.Find("zakladniNastaveni", true)[0];
-                Application.DoEvents();
+                Okno.Strana(f, "zakladniNastaveni");
                 Button pripojit = Okno.Pole<Button>(f, "btPripojit");
                 Assert.NotEqual("chyba", Dioda(f));
                 Assert.False(pripojit.Visible);
@@ -647,12 +637,8 @@ namespace PocketHome2.Tests
             {
                 Assert.True(GlobNast.KomunikujePresWifi);
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                TreeView strom = Okno.Pole<TreeView>(f, "stromNastaveni");
                 foreach (string stranka in new[] { "NodeK1", "NodeK2", "NodeK3", "NodeK6" })
-                {
-                    strom.SelectedNode = strom.Nodes.Find(stranka, true)[0];
-                    Application.DoEvents();
-                }
+                    Okno.Strana(f, stranka);
                 Okno.Pole<ComboBox>(f, "konst03Rezim").SelectedIndex = 0;
                 Assert.Equal(-1, GlobNast.CitacZmen);     // no link: the change counter is unknown
             }

@@ -211,6 +211,14 @@ namespace PocketHome2.Tests
             }
         }
 
+        /// <summary>Selects a settings page through its node in stromNastaveni.</summary>
+        public static void Strana(Form1 f, string uzel)
+        {
+            TreeView strom = Pole<TreeView>(f, "stromNastaveni");
+            strom.SelectedNode = strom.Nodes.Find(uzel, true)[0];
+            Application.DoEvents();
+        }
+
         public static void Zavri(Form1 f)
         {
             ZrusCekajici();

@@ -258,27 +258,27 @@ namespace PocketHome2.Tests
                 Zarizeni(f, "Z", "Zona");
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
 
-                Strana(f, "NodeK1");
+                Okno.Strana(f, "NodeK1");
                 Assert.Equal(Stupne(2), Okno.Pole<Label>(f, "lKonst01").Text);     // MI 4
                 Assert.Equal(Stupne(39), Okno.Pole<Label>(f, "lKonst02").Text);    // MX 78
-                Strana(f, "NodeK2");
+                Okno.Strana(f, "NodeK2");
                 Assert.Equal(0, Okno.Pole<ComboBox>(f, "konst03Rezim").SelectedIndex);
-                Strana(f, "NodeK4");
+                Okno.Strana(f, "NodeK4");
                 Assert.Equal(new DateTime(2030, 1, 1), Okno.Pole<DateTimePicker>(f, "konstDatumServisu").Value.Date);
-                Strana(f, "NodeK5");
+                Okno.Strana(f, "NodeK5");
                 Assert.StartsWith("42", Okno.Pole<MaskedTextBox>(f, "konstTelefonniCislo").Text);
-                Strana(f, "NodeK7");
+                Okno.Strana(f, "NodeK7");
                 DataGridView prvky = Okno.Pole<DataGridView>(f, "dgvPrvky");
                 Assert.Equal(new[] { "Topeni", "Zona" }, prvky.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
                 Okno.Zapis(prvky, 0, 4, "5");
                 Assert.Equal(5, hd.Interval_zaznamu);
-                Strana(f, "NodeK8");
+                Okno.Strana(f, "NodeK8");
                 DataGridView skupiny = Okno.Pole<DataGridView>(f, "dgvSkupiny");
                 Assert.Equal(16, skupiny.Rows.Count);
                 Okno.Zapis(skupiny, 2, 1, "Podkrovi");
 
                 // MI dragged 16 px right: 4 px a degree
-                Strana(f, "NodeK1");
+                Okno.Strana(f, "NodeK1");
                 Panel mi = Okno.Pole<Panel>(f, "pKonst01");
                 Okno.Mys(mi, "Down", 9, 5);
                 Okno.Mys(mi, "Move", 25, 5);
@@ -294,11 +294,11 @@ namespace PocketHome2.Tests
             try
             {
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                Strana(f, "NodeK1");
+                Okno.Strana(f, "NodeK1");
                 Assert.Equal(Stupne(6), Okno.Pole<Label>(f, "lKonst01").Text);
-                Strana(f, "NodeK8");
+                Okno.Strana(f, "NodeK8");
                 Assert.Equal("Podkrovi", Okno.Pole<DataGridView>(f, "dgvSkupiny").Rows[2].Cells[1].Value);
-                Strana(f, "NodeK7");
+                Okno.Strana(f, "NodeK7");
                 Assert.Equal("5", Convert.ToString(Okno.Pole<DataGridView>(f, "dgvPrvky").Rows[0].Cells[4].Value));
             }
             finally { Zavri(f); }
@@ -376,7 +376,7 @@ namespace PocketHome2.Tests
                 Zarizeni(f, "Z", "Zona");
                 Zarizeni(f, "H", "Topeni");
                 Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                Strana(f, "NodeK7");
+                Okno.Strana(f, "NodeK7");
                 Okno.Zapis(Okno.Pole<DataGridView>(f, "dgvPrvky"), 0, 4, "1");
 
                 Okno.Pole<Timer>(f, "timer6").Interval = 50;   // the period is set in whole minutes
@@ -480,7 +480,7 @@ namespace PocketHome2.Tests
                 sp.SelectedNode = sp.Nodes[4];
                 Prvky<TextBox>(Okno.Pole<Panel>(g, "pProgramy")).First().Text = "Chodba";
                 Okno.Pole<ToolStrip>(g, "toolStrip1").Items["tsbNastaveni"].PerformClick();
-                Strana(g, "NodeK8");
+                Okno.Strana(g, "NodeK8");
                 Okno.Zapis(Okno.Pole<DataGridView>(g, "dgvSkupiny"), 0, 1, "Hlavni");
                 Menu(g, "konecToolStripMenuItem1");
                 Assert.True(g.IsDisposed);
@@ -559,13 +559,6 @@ namespace PocketHome2.Tests
         {
             return Okno.Pole<DataGridView>(f, "tabulkaVse").Rows.Cast<DataGridViewRow>()
                 .Single(r => Convert.ToString(r.Cells[12].Value).Trim() == c.Cislo.ToString());
-        }
-
-        static void Strana(Form1 f, string uzel)
-        {
-            TreeView strom = Okno.Pole<TreeView>(f, "stromNastaveni");
-            strom.SelectedNode = strom.Nodes.Find(uzel, true)[0];
-            Application.DoEvents();
         }
 
         static System.Collections.Generic.IEnumerable<T> Prvky<T>(Control c) where T : Control
