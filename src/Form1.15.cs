@@ -215,11 +215,12 @@ namespace PocketHome2
                     break;
                 case "NodeK7": // záznam hodnot prvků
                     // One row per device: its index into cidla, name, type, address and record
-                    // interval, which dgvPrvky_CellEndEdit reads back. Rebuilt on every visit.
+                    // interval (as text, as dgvPrvky_CellEndEdit sets it), which dgvPrvky_CellEndEdit reads
+                    // back. Rebuilt on every visit.
                     dgvPrvky.Rows.Clear();
                     for (int i = 0; i <= GlobNast.Max_pocet_cidel; i++)
                         if (cidla[i] != null)
-                            dgvPrvky.Rows.Add(i, cidla[i].Nazev.Trim(), GlobNast.DejNazevZarizeni(cidla[i].Typ), cidla[i].Adresa, cidla[i].Interval_zaznamu);
+                            dgvPrvky.Rows.Add(i, cidla[i].Nazev.Trim(), GlobNast.DejNazevZarizeni(cidla[i].Typ), cidla[i].Adresa, cidla[i].Interval_zaznamu.ToString());
                     break;
                 case "NodeK8": // skupiny prvků
                     // The group table is filled only once. Later visits keep the rows, and edits
@@ -331,7 +332,7 @@ namespace PocketHome2
             }
             catch (Exception)
             {
-                dgvPrvky.Rows[e.RowIndex].Cells[4].Value = 0;
+                dgvPrvky.Rows[e.RowIndex].Cells[4].Value = "0"; // as text: Mono parses the next entry into the type of the cell's value
             }
         }
 

@@ -534,6 +534,7 @@ namespace PocketHome2
 				{
 					cid = cidla[x];
 
+					strom.Focus(); // the icon takes no focus: Mono validates the hidden detail's program box only when the focus moves, which must be before akt_cidlo changes
 					ZobrazTabPageAktualnihoCidla(cid);
 					NastavAktualniCidlo(cid);
 					ZobrazOvladac();
@@ -812,6 +813,7 @@ namespace PocketHome2
 		//Double klik na řádek tabulky
 		private void tabulka_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex >= 0) tabulka_RowEnter(sender, e); // Mono raises no RowEnter when the grid gets the focus back
 			ZobrazOvladac();
 		}
 		private void NajdiCidloVeStromu()

@@ -241,14 +241,26 @@ namespace PocketHome2.Tests
                 Posun(f, "pDPozadovanaTeplota", 23.5);
                 Assert.Equal(23.5f, s.Cidlo('H', 2).Pozadovana);
                 CekejNaPrvek(s, 'H', 2, x => x.Teplota2 == 47, "H2 at 23.5 degrees");
+                Detail(s, 'Z', 1);          // AUTO, at a temperature of its own
+                Posun(f, "pDPozadovanaTeplota", 25);
+                CekejNaPrvek(s, 'Z', 1, x => x.Teplota2 == 50, "Z1 at 25 degrees");
 
                 Detail(s, 'H', 1);
                 ComboBox program = Okno.Pole<ComboBox>(f, "cbDProgram");
+                program.Focus();
                 program.SelectedIndex = program.Items.Cast<object>().ToList().FindIndex(i => Convert.ToString(i).Trim().StartsWith("1 "));
                 ComboBox skupina = Okno.Pole<ComboBox>(f, "cbDSkupina");
                 skupina.SelectedIndex = 5;
                 Assert.Equal(1, s.Cidlo('H', 1).Cislo_programu);
                 CekejNaPrvek(s, 'H', 1, x => x.Program == 1 && x.Skupina == 5, "H1 on program 1 in group 6");
+
+                // Z1 opened from the plan while the program box still has the focus: nothing changes or is sent
+                Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbPudorys"].PerformClick();
+                Okno.Volej(Okno.Pole<PictureBox[]>(f, "obrazCidla")[s.Cidlo('Z', 1).Cislo], "OnDoubleClick", EventArgs.Empty);
+                Assert.Equal("Koupelna TS", Okno.Pole<Label>(f, "lDNazevPrvku").Text.Trim());
+                s.CekejNaKlid();
+                Assert.Equal(25f, s.Cidlo('Z', 1).Pozadovana);
+                Assert.Equal(50, s.CJ.Stav.NajdiPrvek('Z', 1).Teplota2);
             }
         }
 

@@ -167,6 +167,35 @@ namespace PocketHome2.Tests
             finally { Zavri(f); }
         }
 
+        [Fact]
+        public void Tabulky_DvojklikOtevreZarizeniSvehoRadku()
+        {
+            Form1 f = Otevri();
+            try
+            {
+                Dum(f, "Prizemi", "Obyvak");
+                Cidlo hd = Zarizeni(f, "H", "Topeni");
+                Cidlo sb = Zarizeni(f, "L", "Spinac");
+                Label nazev = Okno.Pole<Label>(f, "lDNazevPrvku");
+                Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbPrvky"].PerformClick();
+                TabControl zalozky = Okno.Pole<TabControl>(f, "tabControl1");
+                DataGridView vse = Okno.Pole<DataGridView>(f, "tabulkaVse");
+                int r = Radek(f, hd).Index;
+                vse.CurrentCell = vse.Rows[r].Cells[1];
+
+                // the SB row on its own tab, then the HD row, still the current one on Vše
+                DataGridView tabulkaSB = GlobNast.DejTabulkuZarizeni(sb.Typ);
+                zalozky.SelectedTab = (TabPage)tabulkaSB.Parent;
+                Okno.Volej(tabulkaSB, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+                Assert.Equal("Spinac", nazev.Text);
+                Okno.Pole<ToolStrip>(f, "toolStrip1").Items["tsbPrvky"].PerformClick();
+                zalozky.SelectedTab = (TabPage)vse.Parent;
+                Okno.Volej(vse, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, r));
+                Assert.Equal("Topeni", nazev.Text);
+            }
+            finally { Zavri(f); }
+        }
+
         // ---------------- 3. program editor ----------------
 
         [Fact]
@@ -270,6 +299,13 @@ namespace PocketHome2.Tests
                 Okno.Strana(f, "NodeK7");
                 DataGridView prvky = Okno.Pole<DataGridView>(f, "dgvPrvky");
                 Assert.Equal(new[] { "Topeni", "Zona" }, prvky.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
+                // a wrong entry, twice: the cell shows 0 and leaves edit, the device keeps its interval
+                Okno.Zapis(prvky, 0, 4, "3");
+                Okno.Zapis(prvky, 0, 4, "abc");
+                Okno.Zapis(prvky, 0, 4, "abc");
+                Assert.False(prvky.IsCurrentCellInEditMode);
+                Assert.Equal("0", Convert.ToString(prvky.Rows[0].Cells[4].Value));
+                Assert.Equal(3, hd.Interval_zaznamu);
                 Okno.Zapis(prvky, 0, 4, "5");
                 Assert.Equal(5, hd.Interval_zaznamu);
                 Okno.Strana(f, "NodeK8");
