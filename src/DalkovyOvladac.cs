@@ -474,9 +474,12 @@ namespace PocketHome2
 
         private void DalkovyOvladac_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is always cancelled, so the form is only ever hidden and keeps its state for
-            // the next show.
-            e.Cancel = true;
+            // Closing is cancelled except on application exit or Windows shutdown, so otherwise the
+            // form is only ever hidden and keeps its state for the next show.
+            if (e.CloseReason != CloseReason.ApplicationExitCall && e.CloseReason != CloseReason.WindowsShutDown)
+            {
+                e.Cancel = true;
+            }
         }
 
         private void vždyNaPopředíToolStripMenuItem_Click(object sender, EventArgs e)
