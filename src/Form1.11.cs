@@ -724,9 +724,9 @@ namespace PocketHome2
                         {
                             // Holiday end is read as day from byte 3, month from byte 2 + 1 (the
                             // month is sent from 0), year 2000 + byte 1, then hour and minute from
-                            // bytes 4 and 5. The text is parsed by Convert.ToDateTime, so its
-                            // day.month order depends on the current culture.
-                            GlobNast.DovolenaDo = Convert.ToDateTime(Convert.ToString(Convert.ToInt16(text[3])) + "." + Convert.ToString(Convert.ToInt16(text[2]) + 1) + "." + Convert.ToString(2000 + Convert.ToInt16(text[1])) + " " + Convert.ToString(Convert.ToInt16(text[4])) + ":" + Convert.ToString(Convert.ToInt16(text[5])).PadLeft(2, '0'));
+                            // bytes 4 and 5. The date is built from these numbers directly, so
+                            // it does not depend on the current culture.
+                            GlobNast.DovolenaDo = new DateTime(2000 + Convert.ToInt16(text[1]), Convert.ToInt16(text[2]) + 1, Convert.ToInt16(text[3]), Convert.ToInt16(text[4]), Convert.ToInt16(text[5]), 0);
 
                             GlobNast.DovolenaTeplota = Convert.ToDecimal(Convert.ToInt16(text[6])) / 2;
                         }
@@ -1035,12 +1035,16 @@ namespace PocketHome2
                                         // Byte 6 holds flags over the tenths digit. Each flag is
                                         // subtracted before the rest is used as tenths: 128
                                         // battery, 64 window or alarm, 32 learning, 16 second
-                                        // communication error. Each applied flag is also stored on
-                                        // the element.
+                                        // communication error. Only the learning flag is also
+                                        // stored on the element.
                                         temp = Convert.ToInt16(text[6]);
                                         if (temp >= 128)
                                         {
                                             temp -= 128;//chyba baterie
+                                        }
+                                        if (temp >= 64)
+                                        {
+                                            temp -= 64;//rezim okno
                                         }
                                         if (temp >= 32)
                                         {
@@ -1049,6 +1053,10 @@ namespace PocketHome2
                                         }
                                         else
                                             cidla[GlobNast.Cislo_cidla_kotel].Nutne_uceni = false;
+                                        if (temp >= 16)
+                                        {
+                                            temp -= 16;//chyba komunikace2
+                                        }
 
                                         cidla[GlobNast.Cislo_cidla_kotel].Skutecna = temp;
                                         cidla[GlobNast.Cislo_cidla_kotel].Skutecna = cidla[GlobNast.Cislo_cidla_kotel].Skutecna / 10;

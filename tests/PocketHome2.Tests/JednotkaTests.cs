@@ -22,6 +22,7 @@ namespace PocketHome2.Tests
         {
             using (var s = Spojeni.Otevri(Spojeni.Semeno(), null, zJednotky: true))
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");   // a month-first regional format while reading
                 s.CekejNaKlid();
                 Form1 f = s.F;
 
@@ -57,6 +58,7 @@ namespace PocketHome2.Tests
                 Assert.Equal(1, Okno.Pole<ComboBox>(f, "konst03Rezim").SelectedIndex);
 
                 // the holiday in the status strip
+                Assert.Equal(s.DovolenaDo, GlobNast.DovolenaDo);
                 Assert.Contains(s.DovolenaDo.ToString("d.M.yyyy"), Okno.Pole<ToolStripItem>(f, "tsDovolena").Text);
             }
         }
@@ -157,6 +159,10 @@ namespace PocketHome2.Tests
                 Application.DoEvents();
                 Assert.Contains("23", Okno.Pole<Label>(f, "lDAktualniTeplota").Text);
                 Assert.Contains("65", Okno.Pole<Label>(f, "lDProcentoOtevreni").Text);
+
+                // the boiler thermostat's state with the window (64) and second link (16) flags over 3 tenths
+                Okno.Volej(f, "ZpracujPrijataData", new byte[] { 5, 0, 1, (byte)'T', 1, 21, 64 + 16 + 3, 0xFD, 0xFE, 0x0D, 0x0A }, false);
+                Assert.Equal(21.3f, s.Cidlo('T', 1).Skutecna, 3);
             }
         }
 
