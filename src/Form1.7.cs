@@ -591,15 +591,19 @@ namespace PocketHome2
 						index = -1;
 						for (i = 1; i <= pocetCar[vybranePatro.SelectedIndex]; i++)
 						{
-							topena = cary[vybranePatro.SelectedIndex, i];
+							// The test uses the wall where it is drawn, snapped to the grid.
+							topena = new Cara();
+							topena.odX = PrichytKMrizce(cary[vybranePatro.SelectedIndex, i].odX);
+							topena.odY = PrichytKMrizce(cary[vybranePatro.SelectedIndex, i].odY);
+							topena.doX = PrichytKMrizce(cary[vybranePatro.SelectedIndex, i].doX);
+							topena.doY = PrichytKMrizce(cary[vybranePatro.SelectedIndex, i].doY);
 							// The bounding-box test discards clicks outside the segment's
-							// rectangle before the square roots are computed. A purely horizontal
-							// or vertical wall still passes only when e.Y or e.X matches exactly.
-							if (((topena.doX >= topena.odX && e.X >= topena.odX && e.X <= topena.doX) ||
-								  (topena.doX < topena.odX && e.X <= topena.odX && e.X >= topena.doX))
+							// rectangle, widened by vzdalenost, before the square roots are computed.
+							if (((topena.doX >= topena.odX && e.X >= topena.odX - vzdalenost && e.X <= topena.doX + vzdalenost) ||
+								  (topena.doX < topena.odX && e.X <= topena.odX + vzdalenost && e.X >= topena.doX - vzdalenost))
 									&&
-								   ((topena.doY >= topena.odY && e.Y >= topena.odY && e.Y <= topena.doY) ||
-								   ((topena.doY < topena.odY && e.Y <= topena.odY && e.Y >= topena.doY))))
+								   ((topena.doY >= topena.odY && e.Y >= topena.odY - vzdalenost && e.Y <= topena.doY + vzdalenost) ||
+								   ((topena.doY < topena.odY && e.Y <= topena.odY + vzdalenost && e.Y >= topena.doY - vzdalenost))))
 							{
 								// Triangle test: the distances from the click to both ends, minus
 								// the segment length, are near zero only when the click lies on
@@ -900,7 +904,7 @@ namespace PocketHome2
 		private void NamalujCaru(int odX, int odY, int doX, int doY, Color barva)
 		{
 			// Each line is drawn onto a new bitmap copy of the current image and then replaces it.
-			// The bitmap being replaced is not disposed.
+			// The bitmap being replaced is disposed.
 			Bitmap prvniBitmap = (Bitmap)pudorys.Image;
 			Bitmap druhyBitmap = new Bitmap(pudorys.Width, pudorys.Height);
 
@@ -922,6 +926,16 @@ namespace PocketHome2
 
 			pudorys.Image = druhyBitmap;
 			grafika2.Dispose();
+			pero.Dispose();
+			if (prvniBitmap != null)
+			{
+				prvniBitmap.Dispose();
+			}
+		}
+
+		private static int PrichytKMrizce(int hodnota)
+		{
+			return Convert.ToInt16(Decimal.Round(Convert.ToDecimal(hodnota) / 10)) * 10;
 		}
 
 		private void NamalujVse(int patro, double meritko)
@@ -930,7 +944,12 @@ namespace PocketHome2
 
 			if (patro >= 0)
 			{
+				Image starePozadi = pudorys.BackgroundImage;
 				pudorys.BackgroundImage = null;
+				if (starePozadi != null)
+				{
+					starePozadi.Dispose();
+				}
 				pudorys.BackColor = tmaveSeda;
 				odstranitPůdorysToolStripMenuItem.Enabled = false;
 
@@ -940,7 +959,10 @@ namespace PocketHome2
 					{
 						// A missing or unreadable plan file leaves the dark grey background in
 						// place and keeps the remove item disabled.
-						pudorys.BackgroundImage = Image.FromFile(GlobNast.pudorysPozadi[patro]);
+						using (Image nactenyPudorys = Image.FromFile(GlobNast.pudorysPozadi[patro]))
+						{
+							pudorys.BackgroundImage = new Bitmap(nactenyPudorys);
+						}
 						odstranitPůdorysToolStripMenuItem.Enabled = true;
 					}
 					catch (Exception)

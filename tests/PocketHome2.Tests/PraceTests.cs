@@ -71,6 +71,10 @@ namespace PocketHome2.Tests
                 Assert.Equal(1, pocetCar[0]);
                 Tlacitko(f, "smazatPosledniCaru").PerformClick();
                 Assert.Equal(0, pocetCar[0]);
+                // a wall ended off the grid is drawn on it, and a click one pixel beside it finds it
+                Zed(pudorys, 100, 300, 296, 302);
+                Okno.Mys(pudorys, "Down", 298, 301, MouseButtons.Right);
+                Assert.Equal(0, pocetCar[0]);
 
                 // an icon and the room label dragged to where the mouse lets go
                 Cidlo prvni = NajdiCidlo(f, obyvak.Nodes[0].Name);
