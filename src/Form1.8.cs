@@ -502,9 +502,8 @@ namespace PocketHome2
                 using (StreamReader soubor = File.OpenText(cesta))
                 {
 
-                    // Only indexes below Max_pocet_cidel - 1 are cleared, so the top slots keep
-                    // what they held before.
-                    for (int i = 0; i < GlobNast.Max_pocet_cidel - 1; i++)
+                    // Every slot up to and including Max_pocet_cidel is cleared before loading.
+                    for (int i = 0; i <= GlobNast.Max_pocet_cidel; i++)
                     {
                         cidla[i] = null;
                     }
