@@ -51,8 +51,8 @@ namespace PocketHome2
             }
             else
             {
-                // A device type without its own table gets no row of its own, but the overview
-                // update below still runs and reads tabulka.Rows[iRadek].
+                // A device type without its own table gets no row of its own, nor one in the
+                // overview, which copies from that row.
                 if (tabulka != null)
                 {
                     if (iRadek < 0)
@@ -258,7 +258,7 @@ namespace PocketHome2
 
                 }
 
-                if (GlobNast.ZobrazitTabulkuVsech == true)
+                if (GlobNast.ZobrazitTabulkuVsech == true && tabulka != null)
                 {
                     bool bNoveZarizeni = false;
                     if (iRadekVse < 0)
