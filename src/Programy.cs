@@ -76,6 +76,11 @@ namespace PocketHome2
                             string str2 = cti(2);   //Je to OpenTherm nebo Časovač
                             opentherm = (str2 == "OT");
                             casovy = (str2 == "CA");
+                            if (opentherm && nacteny_radek.StartsWith("CA", StringComparison.Ordinal))
+                            {
+                                cti(2);
+                                casovy = true;
+                            }
 
                             if (opentherm || casovy) // Časovač, obojí se zapisuje do 70.
                                 index_progr = Convert.ToInt16(cti(3));

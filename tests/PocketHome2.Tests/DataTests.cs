@@ -129,6 +129,10 @@ namespace PocketHome2.Tests
                 programy.prg[5].Casovy = true;
                 programy.prg[5].Useky[3, 1].Cas_od = DateTime.Today.AddHours(6);
                 programy.prg[5].Useky[3, 1].Cas_do = DateTime.Today.AddHours(8).AddMinutes(15);
+                // with OpenTherm the last program is written in its layout, here also as a timer
+                GlobNast.OpenTherm = true;
+                programy.prg[GlobNast.Pocet_programu].Casovy = true;
+                programy.prg[GlobNast.Pocet_programu].Useky[0, 0].Cas_do = DateTime.Today.AddHours(9);
                 programy.UlozDoSouboru();
 
                 Programy nactene = new Programy();
@@ -146,10 +150,13 @@ namespace PocketHome2.Tests
                 Assert.Equal(new TimeSpan(6, 0, 0), p5.Useky[3, 1].Cas_od.TimeOfDay);
                 Assert.Equal(new TimeSpan(8, 15, 0), p5.Useky[3, 1].Cas_do.TimeOfDay);
                 Assert.NotNull(nactene.prg[GlobNast.Pocet_programu].Useky);
+                Assert.True(nactene.prg[GlobNast.Pocet_programu].Casovy);
+                Assert.Equal(new TimeSpan(9, 0, 0), nactene.prg[GlobNast.Pocet_programu].Useky[0, 0].Cas_do.TimeOfDay);
             }
             finally
             {
                 GlobNast.CestaNastaveni = puvodni;
+                GlobNast.OpenTherm = false;
             }
         }
     }
