@@ -123,10 +123,10 @@ namespace PocketHome2
                     break;
                 case "NodeK4": //servis
                     // The service date is stored as three bytes: day, zero-based month and a
-                    // two-digit year. Day 1, RM 0, RR 30 builds "1.1.2030", which is parsed with
-                    // the current culture. konstDatumServisu_ValueChanged writes the same layout
+                    // two-digit year. Day 1, RM 0, RR 30 gives 1 January 2030, whatever the
+                    // current culture. konstDatumServisu_ValueChanged writes the same layout
                     // back.
-                    konstDatumServisu.Value = Convert.ToDateTime(Convert.ToString(PrectiKonstantu("RD")) + "." + Convert.ToString(PrectiKonstantu("RM") + 1) + ".20" + Convert.ToString(PrectiKonstantu("RR")).PadLeft(2, '0'));
+                    konstDatumServisu.Value = new DateTime(2000 + PrectiKonstantu("RR"), PrectiKonstantu("RM") + 1, PrectiKonstantu("RD"));
                     // The boiler run-time row is shown only when a boiler sensor is assigned at
                     // index Cislo_cidla_kotel.
                     label47.Visible = (cidla[GlobNast.Cislo_cidla_kotel] == null) ? false : true;
