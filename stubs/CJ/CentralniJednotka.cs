@@ -1,5 +1,5 @@
 // Zastupna centralni jednotka (CJ) na TCP 127.0.0.1:port. Mluvi protokolem tak, jak ho cte a pise
-// Form1 (PosliZmenu Form1.13.cs, ZpracujPrijataData Form1.11.cs, NactiSerioveCislo Form1.12.cs):
+// Form1 (PosliZmenu Form1.Odesilani.cs, ZpracujPrijataData Form1.Prijem.cs, NactiSerioveCislo Form1.JednotkaAFunkcnost.cs):
 // CJ je master. Po pripojeni posle jednou 'V', pak po kazde odpovedi 'Z' (vyzvu); program na vyzvu
 // posle jeden pozadavek zakonceny FD FE 0D 0A a CJ na nej odpovi prave jednim ramcem.
 using System;
@@ -190,7 +190,7 @@ namespace CJ
         {
             var st = Stav;
             byte f5 = st.PriznakyV;
-            if ((f5 & 0x50) == 0) f5 |= 0x10; // jinak by program CJ povazoval za starou (C.4.7)
+            if ((f5 & 0x50) == 0) f5 |= 0x10; // jinak by program CJ povazoval za starou
             byte v = (byte)('V' | (st.Heslo != "" ? 0x80 : 0));
             return Ramec(4, v, (byte)(st.SerioveCislo >> 16), (byte)(st.SerioveCislo >> 8), (byte)st.SerioveCislo,
                 f5, (byte)(st.StavCentralni & 7));

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace PocketHome2.Tests
 {
-    /// <summary>The jobs that need no central unit, run from their controls in Form1 (issue 5).</summary>
+    /// <summary>The jobs that need no central unit, run from their controls in Form1.</summary>
     public class PraceTests
     {
         // ---------------- 1. house tree and floor plan ----------------
