@@ -917,10 +917,10 @@ namespace PocketHome2
 			Pen pero = new Pen(barva);
 			pero.Width = 4;
 
-			odX = (Convert.ToInt16(Decimal.Round(Convert.ToDecimal(odX) / 10, 0)) * 10);
-			odY = (Convert.ToInt16(Decimal.Round(Convert.ToDecimal(odY) / 10)) * 10);
-			doX = (Convert.ToInt16(Decimal.Round(Convert.ToDecimal(doX) / 10)) * 10);
-			doY = (Convert.ToInt16(Decimal.Round(Convert.ToDecimal(doY) / 10)) * 10);
+			odX = PrichytKMrizce(odX);
+			odY = PrichytKMrizce(odY);
+			doX = PrichytKMrizce(doX);
+			doY = PrichytKMrizce(doY);
 
 			grafika2.DrawLine(pero, odX, odY, doX, doY);
 
