@@ -537,10 +537,6 @@ namespace PocketHome2
                 panel9.BackColor = Color.White;
                 label51.ForeColor = tmave;
                 pHystereze.Visible = true;
-                // Uses the string "0", the same form that is tested in
-                // konstHysterez_SelectedIndexChanged.
-                konstHysterez.SelectedItem = "0";
-                NastavKonstantu("HS", Convert.ToByte(0));
 
                 panel12.Top = panel12.Top + 2;
                 panel12.Height = panel12.Height - 4;
@@ -560,6 +556,10 @@ namespace PocketHome2
                 panel12.BackColor = Color.White;
                 label52.ForeColor = tmave;
                 pPIregulace.Visible = true;
+                // Uses the string "0", the same form that is tested in
+                // konstHysterez_SelectedIndexChanged.
+                konstHysterez.SelectedItem = "0";
+                NastavKonstantu("HS", Convert.ToByte(0));
 
                 panel9.Top = panel9.Top + 2;
                 panel9.Height = panel9.Height - 4;

@@ -296,6 +296,9 @@ namespace PocketHome2.Tests
                 Assert.Equal(Stupne(39), Okno.Pole<Label>(f, "lKonst02").Text);    // MX 78
                 Okno.Strana(f, "NodeK2");
                 Assert.Equal(0, Okno.Pole<ComboBox>(f, "konst03Rezim").SelectedIndex);
+                // the PI regulation tab sets hysteresis 0
+                Okno.Strana(f, "NodeK3");
+                Okno.Klikni(Okno.Pole<Label>(f, "label52"));
                 Okno.Strana(f, "NodeK4");
                 Assert.Equal(new DateTime(2030, 1, 1), Okno.Pole<DateTimePicker>(f, "konstDatumServisu").Value.Date);
                 Okno.Strana(f, "NodeK5");
@@ -329,6 +332,7 @@ namespace PocketHome2.Tests
 
             string[] phset = File.ReadAllLines(slozka + "PH.set");
             Assert.Contains("MI0C", phset);
+            Assert.Contains("HS00", phset);
             Assert.Contains(phset, r => r.StartsWith("SKU") && r.EndsWith("Podkrovi"));
             f = Otevri(slozka);
             try
