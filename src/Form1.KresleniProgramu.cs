@@ -63,11 +63,11 @@ namespace PocketHome2
                         // edited.
                         lblNazevPrg.Text = GlobNast.LocRM.GetString("msg114") + cislo + " " + programy.prg[cislo].Nazev + " >> " + nazevDne(den);
 
-                        // zobrazitZpet is a one-shot flag: the Back button is added only on the
-                        // first draw after it is set, so redraws do not stack duplicate buttons.
+                        // zobrazitZpet is set while the editor is open from the device detail
+                        // (nastavMenu clears it for any other view), so every redraw of the
+                        // header gets the Back button.
                         if (zobrazitZpet == true)
                         {
-                            zobrazitZpet = false;
                             Panel vnejsek = new Panel();
                             vnejsek.Left = 450;
                             vnejsek.Top = 12;

@@ -321,6 +321,7 @@ namespace PocketHome2
             tsbPudorys.BackColor = tmaveSeda;
             tsbProgramy.BackColor = tmaveSeda;
             tsbNastaveni.BackColor = tmaveSeda;
+            if (volba != 3) zobrazitZpet = false;
 
 
 

@@ -270,7 +270,15 @@ namespace PocketHome2.Tests
                 Panel den = Prvky<Form1.DBPanel>(Okno.Pole<Panel>(f, "pDProgram")).First();
                 Okno.Mys(den, "Down", 10, 10);
                 Assert.True(pProgramy.Visible);
-                Okno.Klikni(Prvky<Label>(pProgramy).First(l => l.Text == Text("msg116")));
+                // a redraw (a change not saved) keeps Back on the header in front
+                Panel delitko2 = Okno.Pole<Form1.SeznamPanelu[]>(f, "prgDelitko1")[(Convert.ToInt32(DateTime.Now.DayOfWeek) + 6) % 7].Panely[1];
+                Okno.Mys(delitko2, "Down", delitko2.Width / 2, 50);
+                Okno.Mys(delitko2, "Move", delitko2.Width / 2 + hodina, 50);
+                Okno.Mys(delitko2, "Up", delitko2.Width / 2 + hodina, 50);
+                Okno.Odpoved = 'N';
+                Okno.Volej(sp, "OnLeave", EventArgs.Empty);
+                Okno.Odpoved = 'A';
+                Okno.Klikni(Prvky<Label>(pProgramy.GetChildAtPoint(new Point(500, 25))).First(l => l.Text == Text("msg116")));
                 Assert.True(Okno.Pole<Panel>(f, "pDetail").Visible);
             }
             finally { Zavri(f); }
