@@ -271,7 +271,7 @@ namespace PocketHome2.Tests
                 Okno.Mys(den, "Down", 10, 10);
                 Assert.True(pProgramy.Visible);
                 // a redraw (a change not saved) keeps Back on the header in front
-                Panel delitko2 = Okno.Pole<Form1.SeznamPanelu[]>(f, "prgDelitko1")[(Convert.ToInt32(DateTime.Now.DayOfWeek) + 6) % 7].Panely[1];
+                Panel delitko2 = Okno.Pole<Form1.SeznamPanelu[]>(f, "prgDelitko1")[GlobNast.Aktualni_program_den].Panely[1];
                 Okno.Mys(delitko2, "Down", delitko2.Width / 2, 50);
                 Okno.Mys(delitko2, "Move", delitko2.Width / 2 + hodina, 50);
                 Okno.Mys(delitko2, "Up", delitko2.Width / 2 + hodina, 50);
